@@ -6,6 +6,9 @@ using Boo.Lang.Runtime;
 [Serializable]
 public partial class screenshot_177 : MonoBehaviour
 {
+	public int resWidth;
+	public int resHeight;
+
 	public screenshot_177()
 	{
 		resWidth = 4096;
