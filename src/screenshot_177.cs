@@ -35,6 +35,7 @@ public partial class screenshot_177 : MonoBehaviour
 			UnityEngine.Object.Destroy ((UnityEngine.Object)renderTexture);
 			byte[] bytes;
 			bytes = screenShot.EncodeToPNG ();
+			UnityEngine.Object.Destroy ((UnityEngine.Object)screenShot);
 
 			Directory.CreateDirectory (Application.dataPath + "/screenshots");
 			string filename = RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition (Application.dataPath, "/screenshots/screen"), DateTime.Now.ToString ("dd-MM-yyyy_HH-mm-ss")), ".png");
