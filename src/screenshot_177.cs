@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.IO;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public partial class screenshot_177 : MonoBehaviour
@@ -38,7 +37,7 @@ public partial class screenshot_177 : MonoBehaviour
 			UnityEngine.Object.Destroy ((UnityEngine.Object)screenShot);
 
 			Directory.CreateDirectory (Application.dataPath + "/screenshots");
-			string filename = RuntimeServices.op_Addition (RuntimeServices.op_Addition (RuntimeServices.op_Addition (Application.dataPath, "/screenshots/screen"), DateTime.Now.ToString ("dd-MM-yyyy_HH-mm-ss")), ".png");
+			string filename = Application.dataPath + "/screenshots/screen" + DateTime.Now.ToString ("dd-MM-yyyy_HH-mm-ss") + ".png";
 			File.WriteAllBytes (filename, bytes);
 		}
 	}
