@@ -19,9 +19,9 @@ public partial class screenshot_177 : MonoBehaviour
 		if (Input.GetKeyDown ("k")) {
 			RenderTexture renderTexture;
 			// The third argument is the depth buffer's bit count.
-			renderTexture = (new RenderTexture (Convert.ToInt32 (resWidth), Convert.ToInt32 (resHeight), Convert.ToInt32 (24)));
+			renderTexture = new RenderTexture (resWidth, resHeight, 24);
 			((Camera)this.camera).targetTexture = renderTexture;
-			Texture2D screenShot = new Texture2D (Convert.ToInt32 (resWidth), Convert.ToInt32 (resHeight), TextureFormat.RGB24, false);
+			Texture2D screenShot = new Texture2D (resWidth, resHeight, TextureFormat.RGB24, false);
 			((Camera)this.camera).Render ();
 			// ReadPixels copies from whichever render texture is active, so this must be set after
 			// Render and before the read.
@@ -34,7 +34,7 @@ public partial class screenshot_177 : MonoBehaviour
 			UnityEngine.Object.Destroy ((UnityEngine.Object)renderTexture);
 			byte[] bytes;
 			bytes = screenShot.EncodeToPNG ();
-			UnityEngine.Object.Destroy ((UnityEngine.Object)screenShot);
+			UnityEngine.Object.Destroy (screenShot);
 
 			Directory.CreateDirectory (Application.dataPath + "/screenshots");
 			string filename = Application.dataPath + "/screenshots/screen" + DateTime.Now.ToString ("dd-MM-yyyy_HH-mm-ss") + ".png";
